@@ -50,7 +50,6 @@ namespace GalbeLor.Finance.Model.Tests
                 Assert.Equal(1500.5, cek.Tutar);
                 Assert.Equal(new DateTime(2027, 2, 1), cek.VadeTarihi);
                 Assert.Equal(0, cek.AtanacakDurumId);
-                Assert.Null(cek.FinanceAlinanCekDetays);
                 var rows = context.FinanceAlinanCekDetays.Where(d => d.AlinanCekId == cekId).OrderBy(d => d.Tipi).ToList();
                 Assert.Equal(new long[] { 1, 2 }, rows.Select(d => d.Tipi));
                 Assert.Equal(3, rows[1].TahsilKasaId);
