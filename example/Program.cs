@@ -12,10 +12,11 @@ using Microsoft.EntityFrameworkCore;
 TAHSILATLAR doc;
 using (var stream = File.OpenRead(args[0]))
     doc = (TAHSILATLAR)new XmlSerializer(typeof(TAHSILATLAR)).Deserialize(stream);
-foreach (var t in doc.TAHSILAT ?? new List<TAHSILAT>())
+var rows = doc.TAHSILAT ?? new List<TAHSILAT>();
+foreach (var t in rows)
     Console.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0} {1} {2} {3} {4:yyyy-MM-dd}",
         t.LNGKOD, t.TXTMUSTERIKOD, t.TXTMAKBUZNO, t.DBLTUTAR, t.TRHISLEMTARIHI));
-Console.WriteLine($"{doc.TAHSILAT?.Count ?? 0} TAHSILAT rows");
+Console.WriteLine($"{rows.Count} TAHSILAT rows");
 
 var cek = new FinanceAlinanCek
 {
