@@ -58,9 +58,9 @@ namespace GalbeLor.Finance.Model
         /// Non-nullable DateTime fields are required in the XML; a missing element leaves
         /// DateTime.MinValue rather than null.
         /// </summary>
-        public System.DateTime TRHSONISLEMTARIHI { get; set; }
+        public DateTime TRHSONISLEMTARIHI { get; set; }
         public int LNGSONKULLANICIKOD { get; set; }
-        public System.DateTime TRHILKISLEMTARIHI { get; set; }
+        public DateTime TRHILKISLEMTARIHI { get; set; }
         public int LNGILKKULLANICIKOD { get; set; }
         public string TXTREFERANS { get; set; }
         /// <summary>
@@ -70,9 +70,9 @@ namespace GalbeLor.Finance.Model
         public string TXTHESAPNO { get; set; }
         public double DBLBELGEDOVIZKUR { get; set; }
         public string TXTBELGEPARABIRIMI { get; set; }
-        public System.DateTime TRHISLEMTARIHI { get; set; }
-        public System.DateTime TRHVADETARIHI { get; set; }
-        public System.DateTime TRHODEMETARIHI { get; set; }
+        public DateTime TRHISLEMTARIHI { get; set; }
+        public DateTime TRHVADETARIHI { get; set; }
+        public DateTime TRHODEMETARIHI { get; set; }
     }
 
 }
